@@ -3,6 +3,11 @@ using UnityStandardAssets.CrossPlatformInput;
 
 public partial class AnimeController : MonoBehaviour
 {
+    Rigidbody rb;
+    Animation anim;
+    bool inCompliment;
+    bool inDance;
+
     /// <summary>
     /// The flag keeps Update from switching to idle while the clip runs; moving still switches to
     /// walk.

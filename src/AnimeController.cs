@@ -40,9 +40,8 @@ public partial class AnimeController : MonoBehaviour
 
         rb.velocity = movement * 1f;
 
-        // Rotation happens only when both axes are nonzero, so pure forward, back or sideways
-        // input keeps the last facing.
-        if (moveHorizontal != 0 && moveVertical != 0)
+        // Rotation happens only while moving, so standing still keeps the last facing.
+        if (moveHorizontal != 0 || moveVertical != 0)
         {
             // Atan2(x, z) gives the yaw from +Z, e.g. input (1, 1) gives 45 degrees.
             transform.eulerAngles = new Vector3(transform.eulerAngles.x, Mathf.Atan2(moveHorizontal, moveVertical) * 180 / Mathf.PI, transform.eulerAngles.z);

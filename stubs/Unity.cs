@@ -11,7 +11,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => (T)components.Find(c => c is T);
 
-        // Calls this behaviour's own method of that name, as the engine does.
         public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)?.Invoke(this, null);
     }
 

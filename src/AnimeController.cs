@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityStandardAssets.CrossPlatformInput;
 
-public partial class AnimeController : MonoBehaviour
+public class AnimeController : MonoBehaviour
 {
     Rigidbody rb;
     Animation anim;

@@ -38,7 +38,7 @@ public class AnimeController : MonoBehaviour
 
         Vector3 movement = new Vector3(moveHorizontal, 0.0f, moveVertical);
 
-        rb.velocity = movement * 1f;
+        rb.velocity = movement;
 
         // Rotation happens only while moving, so standing still keeps the last facing.
         if (moveHorizontal != 0 || moveVertical != 0)

@@ -25,10 +25,7 @@ namespace UnityEngine
         public void Play(string name) { clip = name; isPlaying = true; }
     }
 
-    public record struct Vector3(float x, float y, float z)
-    {
-        public static Vector3 operator *(Vector3 v, float f) => new Vector3(v.x * f, v.y * f, v.z * f);
-    }
+    public record struct Vector3(float x, float y, float z);
 
     public static class Mathf
     {
